@@ -162,15 +162,15 @@ namespace BackEndServiceStandIn
                     return List("SchoolList", "School", Rows("schools.txt")
                         .Where(row => row[0] == arg("countryCode") && row[1] == arg("stateCode")).Select(row => row.Skip(2).ToArray()));
                 case "ValidateRegistrationStatusI18N":
-                    return new ValidateRegistrationStatusI18NResult { RegCodeStatus = "Invalid", Error = Refused("Registration code", arg("regCode")) };
+                    return new ValidateRegistrationStatusI18NResult { RegCodeStatus = "Invalid", Error = Refused("1001", "Registration code", arg("regCode")) };
                 case "ValidateRegistrationStatusFromIdentifierI18N":
-                    return new ValidateRegistrationStatusFromIdentifierI18NResult { RegCodeStatus = "Invalid", Error = Refused("Identifier", arg("identifier")) };
+                    return new ValidateRegistrationStatusFromIdentifierI18NResult { RegCodeStatus = "Invalid", Error = Refused("1001", "Identifier", arg("identifier")) };
                 case "RegisterUserI18N":
-                    return new RegisterUserI18NResult { Error = Refused("Registration code", arg("regCode")) };
+                    return new RegisterUserI18NResult { Error = Refused("1001", "Registration code", arg("regCode")) };
                 case "AssignESNI18N":
-                    return new AssignESNI18NResult { RegCodeStatus = "Invalid", Error = Refused("Licence", arg("licenseId")) };
+                    return new AssignESNI18NResult { RegCodeStatus = "Invalid", Error = Refused("1002", "Licence", arg("licenseId")) };
                 case "AssignESNSettingAT":
-                    return new AssignESNSettingATResult { RegCodeStatus = "Invalid", Error = Refused("Licence", arg("licenseId")) };
+                    return new AssignESNSettingATResult { RegCodeStatus = "Invalid", Error = Refused("1002", "Licence", arg("licenseId")) };
                 case "AssignESNByInstallerGuid":
                     return AssignEsnByInstallerGuid(arg("installerGuid"), arg("inventoryXml"));
                 case "CompleteInstallI18N":
@@ -296,9 +296,9 @@ namespace BackEndServiceStandIn
             return Path.Combine(dataFolder, folder, (HasContent(locale) ? locale : "en-US") + ".txt");
         }
 
-        private ErrorType Refused(string what, string value)
+        private ErrorType Refused(string code, string what, string value)
         {
-            return Error(what == "Licence" ? "1002" : "1001", string.Format("This {0} is not valid.", what.ToLowerInvariant()),
+            return Error(code, string.Format("This {0} is not valid.", what.ToLowerInvariant()),
                 string.Format("{0} '{1}' was refused.", what, value));
         }
 
