@@ -492,7 +492,7 @@ namespace Com.Absolute.Consumer.Installer.ServiceWrapper
         private void DownloadNotifier(string version)
         {
             InstallerWebService.LoJackInstall oLoJack = new InstallerWebService.LoJackInstall();
-            string url = oLoJack.Url + string.Format("/GetNotifierApplication?version={0}&locale=",version);
+            string url = oLoJack.Url + string.Format("/GetNotifierApplication?version={0}&locale={1}",version, m_CurrentLocale);
 
             WebResponse response = null;
             Stream resStream = null;
@@ -621,7 +621,7 @@ namespace Com.Absolute.Consumer.Installer.ServiceWrapper
         public int CheckEmailAddress(string szEmail)
         {
             szEmail = InstallerWebServiceUtility.TrimNull(szEmail, false);
-            bool match = Regex.IsMatch(szEmail, @"\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*");
+            bool match = Regex.IsMatch(szEmail, @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
             // return RegEx match result converted to an integer value instead of bool
             return Convert.ToInt16(match);
         }
@@ -851,7 +851,6 @@ namespace Com.Absolute.Consumer.Installer.ServiceWrapper
             catch (Exception e)
             {
                 ProcessException(e);
-                authToken = e.ToString();
             }
 
             return authToken;
@@ -880,6 +879,7 @@ namespace Com.Absolute.Consumer.Installer.ServiceWrapper
         /// <param name="ex"></param>
         private void ProcessException(Exception ex)
         {
+            m_Success = false;
             m_ErrorCode = "0042"; // error code used for unexpected exceptions
             m_UserErrorMessage = ex.Message;
             m_ErrorMessage = ex.Message;
