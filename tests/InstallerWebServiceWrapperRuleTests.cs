@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Com.Absolute.Consumer.Installer.ServiceWrapper.Tests
 {
-    /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
+    /// <summary>How the wrapper splits what it sends, keeps what the service answers and records errors.</summary>
     [Collection("Service")]
     public class InstallerWebServiceWrapperRuleTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Com.Absolute.Consumer.Installer.ServiceWrapper.Tests
 {
-    /// <summary>One test a job, called as the installer calls the wrapper, through the proxy to the stand-in.</summary>
+    /// <summary>The wrapper's methods, called as the installer script calls them, through the proxy to the stand-in.</summary>
     [Collection("Service")]
     public class InstallerWebServiceWrapperTests
     {
